@@ -285,6 +285,58 @@ namespace WinUpdateManager
 		private Timer timerUpdate;
 		private Timer timerReboot;
 
+		/// <summary>
+		/// 設定値。ConfigForm からは MainForm.c として参照される。
+		/// </summary>
+		public class c
+		{
+			public static int[][] chk;
+			public static int iSound;
+			public static int iMsg;
+			public static int iLog;
+			public static int iBITS;
+			public static int iWiFi;
+			public static int iProgram;
+			public static int iWatchDog;
+			public static int iDisableUpdate;
+			public static int iDisableReboot;
+			public static int iConfigForm;
+			public static string strSSID;
+			public static string strExeFile;
+			public static bool bSSIDCheck;
+			public static bool bExecCheck;
+
+			// Values for settings that the file does not hold.
+			public static void init()
+			{
+				chk = new int[7][];
+				for (int i = 0; i < 7; i++)
+				{
+					chk[i] = new int[24];
+				}
+				iSound = 0;
+				iMsg = 0;
+				iLog = 0;
+				iBITS = 0;
+				iWiFi = 0;
+				iProgram = 0;
+				iWatchDog = 0;
+				iDisableUpdate = 0;
+				iDisableReboot = 0;
+				iConfigForm = 0;
+				strSSID = "";
+				strExeFile = "";
+				bSSIDCheck = false;
+				bExecCheck = false;
+			}
+		}
+
+		[STAThread]
+		static void Main()
+		{
+			Application.Run(new MainForm());
+		}
+
 		private void MainForm_Load(object sender, System.EventArgs e)
 		{
 			// Runs before loadString so that values not found in the file keep whatever init sets.
@@ -333,7 +385,7 @@ namespace WinUpdateManager
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			System.Resources.ComponentResourceManager resources = new System.Resources.ComponentResourceManager(typeof(MainForm));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
 			this.contextMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.menuConfig = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.ServiceProcess;
 using System.Windows.Forms;
 using WinUpdateManager;
 
@@ -11,7 +10,8 @@ namespace WinUpdateManager.Tests
 	/// <summary>
 	/// Runs the program's own forms inside the test process, laid out as the program is: the test
 	/// assembly is made this domain's entry assembly, so MainForm.curdir is the output folder, with
-	/// data/ and log/ beside it. Each test gets its own service table.
+	/// data/ and log/ beside it. Each test starts without a settings file and with its own service
+	/// table.
 	/// </summary>
 	public class App : IDisposable
 	{
@@ -33,6 +33,7 @@ namespace WinUpdateManager.Tests
 
 		public App()
 		{
+			File.Delete(SettingsFile);
 			Environment.SetEnvironmentVariable("STUB_SERVICES", services);
 			SetServices("Running Manual", "Running Manual");
 		}
@@ -85,6 +86,12 @@ namespace WinUpdateManager.Tests
 		public static T Get<T>(object target, string field)
 		{
 			return (T)target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+		}
+
+		public static void WaitFor(Func<bool> condition)
+		{
+			for (int i = 0; i < 100 && !condition(); i++) System.Threading.Thread.Sleep(100);
+			Xunit.Assert.True(condition());
 		}
 
 		/// <summary>Runs a handler that shows a message box, and presses its button.</summary>

@@ -23,7 +23,6 @@ namespace WinUpdateManager.Tests
 		[Fact]
 		public void ChangeSavesSettingsThatLoadReadsBack()
 		{
-			File.Delete(SettingsFile);
 			MainForm main = Start();
 			using (ConfigForm form = Open())
 			{
@@ -57,7 +56,6 @@ namespace WinUpdateManager.Tests
 		[Fact]
 		public void CancelStoresNothing()
 		{
-			File.Delete(SettingsFile);
 			Start();
 			byte[] before = File.ReadAllBytes(SettingsFile);
 			using (ConfigForm form = Open())

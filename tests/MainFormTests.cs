@@ -21,7 +21,6 @@ namespace WinUpdateManager.Tests
 		[Fact]
 		public void StartCreatesMissingSettingsFileAndShowsServiceState()
 		{
-			File.Delete(SettingsFile);
 			SetServices("Stopped Manual", "Running Manual");
 			MainForm form = Start();
 
@@ -92,6 +91,7 @@ namespace WinUpdateManager.Tests
 			using (Process p = Process.Start(new ProcessStartInfo(exe, "60") { UseShellExecute = false }))
 			{
 				try {
+					WaitFor(() => File.ReadAllText("/proc/" + p.Id + "/comm").Trim() == "Notepad.EXE");
 					Tick(form, "timer");
 				} finally {
 					p.Kill();
@@ -99,6 +99,28 @@ namespace WinUpdateManager.Tests
 			}
 			Directory.Delete(dir, true);
 			Assert.Equal("Stopped Manual", Service("wuauserv"));
+		}
+
+		[Fact]
+		public void ConnectedWiFiStopsServiceInAllowedHour()
+		{
+			MainForm form = StartAllowed();
+			MainForm.c.iWiFi = 1;
+			MainForm.c.strSSID = "office";
+			try {
+				Environment.SetEnvironmentVariable("WLAN_SSID", "home");
+				Tick(form, "timer");
+				Assert.Equal("Running Manual", Service("wuauserv"));
+
+				Environment.SetEnvironmentVariable("WLAN_SSID", "office");
+				Tick(form, "timer");
+				Assert.Equal("Stopped Manual", Service("wuauserv"));
+			} finally {
+				Environment.SetEnvironmentVariable("WLAN_SSID", null);
+			}
+			SetServices("Running Manual", "Running Manual");
+			Tick(form, "timer");
+			Assert.Equal("Running Manual", Service("wuauserv"));
 		}
 
 		[Fact]

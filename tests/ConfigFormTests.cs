@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -51,6 +52,34 @@ namespace WinUpdateManager.Tests
 				Assert.True(Get<CheckBox>(form, "chkLog").Checked);
 				Assert.Equal("office", Get<TextBox>(form, "txtSSID").Text);
 			}
+		}
+
+		[Fact]
+		public void DialogOpensOneAtATime()
+		{
+			MainForm main = Start();
+			int shown = 0;
+			bool clicked = false;
+			using (Timer t = new Timer { Interval = 200 })
+			{
+				t.Tick += (s, e) => {
+					var open = Application.OpenForms.OfType<ConfigForm>().ToList();
+					if (open.Count == 0) return;
+					shown = Math.Max(shown, open.Count);
+					if (!clicked)
+					{
+						clicked = true;
+						Assert.Equal(1, MainForm.c.iConfigForm);
+						open[0].BeginInvoke((Action)(() => Call(main, "notifyIcon_MouseDoubleClick", main, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0))));
+						return;
+					}
+					open.ForEach(f => f.Close());
+				};
+				t.Start();
+				Click(main, "menuConfig_Click");
+			}
+			Assert.Equal(1, shown);
+			Assert.Equal(0, MainForm.c.iConfigForm);
 		}
 
 		[Fact]

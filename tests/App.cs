@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using WinUpdateManager;
 
 namespace WinUpdateManager.Tests
 {
@@ -28,6 +27,7 @@ namespace WinUpdateManager.Tests
 			Dir = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location);
 			SettingsFile = Path.Combine(Dir, "data", "WinUpdateMobule.dat");
 		}
+
 		readonly string services = Path.GetTempFileName();
 		MainForm main;
 
@@ -57,7 +57,7 @@ namespace WinUpdateManager.Tests
 			return main;
 		}
 
-		/// <summary>Starts with a settings file in which every hour is allowed.</summary>
+		/// <summary>Starts, then allows every hour.</summary>
 		public MainForm StartAllowed()
 		{
 			Start();

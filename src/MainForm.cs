@@ -378,6 +378,8 @@ namespace WinUpdateManager
 		{
 			if( disposing && components != null )
 				components.Dispose();
+			if( disposing && notifyIcon != null )
+				notifyIcon.Dispose();
 			base.Dispose( disposing );
 		}
 

@@ -111,8 +111,6 @@ namespace WinUpdateManager.Tests
 		{
 			if (main != null)
 			{
-				// Mono's NotifyIcon does not join its container, so it is disposed here.
-				Get<NotifyIcon>(main, "notifyIcon").Dispose();
 				main.Dispose();
 			}
 			Environment.SetEnvironmentVariable("STUB_SERVICES", null);

@@ -49,7 +49,6 @@ namespace WinUpdateManager.Tests
 				Click(second, "menuExit_Click");
 			};
 			Application.Run(second);
-			Get<NotifyIcon>(second, "notifyIcon").Dispose();
 			WaitFor(() => !WindowOpen("WinUpdateManager2"));
 		}
 
@@ -60,7 +59,6 @@ namespace WinUpdateManager.Tests
 			MainForm form = new MainForm();
 			form.Shown += (s, e) => Click(form, "menuRemove_Click");
 			Application.Run(form);
-			Get<NotifyIcon>(form, "notifyIcon").Dispose();
 			Assert.True(form.IsDisposed);
 			WaitFor(() => WindowOpen("WinUpdateSettings"));
 

@@ -188,10 +188,12 @@ namespace WinUpdateManager.Tests
 		public void ExitMenuClosesTheProgram()
 		{
 			MainForm form = new MainForm();
+			bool iconDisposed = false;
+			Get<NotifyIcon>(form, "notifyIcon").Disposed += (s, e) => iconDisposed = true;
 			form.Shown += (s, e) => Click(form, "menuExit_Click");
 			Application.Run(form);
-			Get<NotifyIcon>(form, "notifyIcon").Dispose();
 			Assert.True(form.IsDisposed);
+			Assert.True(iconDisposed);
 		}
 	}
 }

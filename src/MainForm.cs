@@ -193,7 +193,9 @@ namespace WinUpdateManager
 				{
 					uint DataSize = 0;
 					// On success WlanQueryInterface allocates a WLAN_CONNECTION_ATTRIBUTES block
-					// and stores its address in pConnInfo.
+					// and stores its address in pConnInfo. The previous interface's block is freed
+					// first; the last one is freed in the finally block.
+					if ( pConnInfo != IntPtr.Zero ) { WlanFreeMemory(pConnInfo); pConnInfo = IntPtr.Zero; }
 					if ( WlanQueryInterface(handle, info.InterfaceGuid, WLAN_INTF_OPCODE.wlan_intf_opcode_current_connection, IntPtr.Zero, out DataSize, ref pConnInfo, IntPtr.Zero) != ERROR_SUCCESS )
 					{
 						continue;
@@ -210,15 +212,15 @@ namespace WinUpdateManager
 					WLAN_ASSOCIATION_ATTRIBUTES ssidattr = attr.wlanAssociationAttributes;
 					string strSSID = "";
 					try {
-						// ToString returns null when the SSID bytes are not valid UTF-8. strSSID
-						// starts as "" so the comparison has a value when the conversion throws.
+						// ToString returns null when the SSID bytes are not valid UTF-8; such a
+						// name matches no configured SSID.
 						strSSID = ssidattr.dot11Ssid.ToString();
 					} catch {
 					}
 
 					// A side effect inside the iterator: it runs only while the caller enumerates,
 					// and it only ever sets the flag to true.
-					if (strSSID.Equals(c.strSSID))
+					if (strSSID != null && strSSID.Equals(c.strSSID))
 					{
 						c.bSSIDCheck = true;
 					}

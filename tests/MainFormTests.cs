@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -101,6 +102,9 @@ namespace WinUpdateManager.Tests
 			Assert.Equal("Stopped Manual", Service("wuauserv"));
 		}
 
+		[DllImport("libc")]
+		static extern int setenv(string name, byte[] value, int overwrite);
+
 		[Fact]
 		public void ConnectedWiFiStopsServiceInAllowedHour()
 		{
@@ -109,6 +113,11 @@ namespace WinUpdateManager.Tests
 			MainForm.c.strSSID = "office";
 			try {
 				Environment.SetEnvironmentVariable("WLAN_SSID", "home");
+				Tick(form, "timer");
+				Assert.Equal("Running Manual", Service("wuauserv"));
+
+				// A network name that is not valid UTF-8 matches nothing.
+				setenv("WLAN_SSID", new byte[] { (byte)'c', (byte)'a', (byte)'f', 0xE9, 0 }, 1);
 				Tick(form, "timer");
 				Assert.Equal("Running Manual", Service("wuauserv"));
 

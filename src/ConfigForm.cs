@@ -6686,6 +6686,7 @@ namespace WinUpdateManager
 					+ "（※）停止には時間がかかる場合があります","WinUpdateManager");
 				checkStatus();
 			}
+			s.Close();
 		}
 
 		/// <summary>
@@ -6701,6 +6702,7 @@ namespace WinUpdateManager
 				MessageBox.Show("Windows Updateサービスを開始しました","WinUpdateManager");
 				checkStatus();
 			}
+			s.Close();
 		}
 
 		/// <summary>
@@ -6728,7 +6730,8 @@ namespace WinUpdateManager
 		{
 			ManagementObjectSearcher moSearcher
 				= new ManagementObjectSearcher("SELECT * FROM Win32_Service WHERE Name='wuauserv'");
-			foreach(ManagementObject mo in moSearcher.Get())
+			ManagementObjectCollection moc = moSearcher.Get();
+			foreach(ManagementObject mo in moc)
 			{
 				string mode = "";
 				string val = (string)mo["StartMode"];
@@ -6751,7 +6754,10 @@ namespace WinUpdateManager
 					mode = "自動";
 				}
 				lblStartup.Text = mode;
+				mo.Dispose();
 			}
+			moc.Dispose();
+			moSearcher.Dispose();
 		}
 		/// <summary>
 		/// Any status other than Running or StopPending, including StartPending and Paused, is
@@ -6772,6 +6778,7 @@ namespace WinUpdateManager
 			{
 				lblStatus.Text = "停止";
 			}
+			s.Close();
 		}
 
 		/// <summary>

@@ -849,11 +849,12 @@ namespace WinUpdateManager
 				// Setting XmlResolver to null stops the reader from resolving external entities or
 				// DTDs while reading the file.
 				reader.XmlResolver = null;
+				try {
 				while (reader.Read())
 				{
 					// Matches element names anywhere in the file. Unknown names are ignored, and a
 					// missing element leaves the current value unchanged. int.Parse throws on
-					// non-numeric text, which aborts the load.
+					// non-numeric text, which aborts the load; the file is closed all the same.
 					switch (reader.LocalName)
 					{
 						case "d000":
@@ -1405,7 +1406,9 @@ namespace WinUpdateManager
 							break;
 					}
 				}
-				reader.Close();
+				} finally {
+					reader.Close();
+				}
 			}else{
 				int j;
 				// With no file present, every cell is set to 0. Every hour then counts as outside

@@ -68,7 +68,7 @@ namespace System.Management
 		}
 	}
 
-	public class ManagementObjectSearcher
+	public class ManagementObjectSearcher : IDisposable
 	{
 		readonly string query;
 
@@ -89,6 +89,10 @@ namespace System.Management
 				all = all.Where(o => string.Equals((string)o["Name"], name, StringComparison.OrdinalIgnoreCase));
 			}
 			return new ManagementObjectCollection(all);
+		}
+
+		public void Dispose()
+		{
 		}
 	}
 

@@ -35,5 +35,10 @@ namespace System.ServiceProcess
 		{
 			ServiceTable.Change(name, s => s.Status = ServiceControllerStatus.Stopped);
 		}
+
+		// No handle is held: each call reads or writes the table.
+		public void Close()
+		{
+		}
 	}
 }

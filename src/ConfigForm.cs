@@ -6710,7 +6710,7 @@ namespace WinUpdateManager
 		/// </summary>
 		private void cmdService_Click(object sender, System.EventArgs e)
 		{
-			Process pro = Process.Start("services.msc");
+			Process.Start("services.msc");
 		}
 
 		/// <summary>
@@ -6786,7 +6786,7 @@ namespace WinUpdateManager
 		/// </summary>
 		private void cmdHelp_Click(object sender, System.EventArgs e)
 		{
-			Process pro = Process.Start(MainForm.curdir + "\\..\\help\\WinUpdateSettings.htm");
+			Process.Start(MainForm.curdir + "\\..\\help\\WinUpdateSettings.htm");
 		}
 
 		private void cmdAbout_Click(object sender, System.EventArgs e)
@@ -6801,7 +6801,7 @@ namespace WinUpdateManager
 		/// </summary>
 		private void cmdRemove_Click(object sender, System.EventArgs e)
 		{
-			Process pro = Process.Start(MainForm.curdir + "\\..\\WinUpdateSettings.exe");
+			Process.Start(MainForm.curdir + "\\..\\WinUpdateSettings.exe");
 			Application.Exit();
 		}
 
@@ -6810,7 +6810,7 @@ namespace WinUpdateManager
 		/// </summary>
 		private void cmdLog_Click(object sender, System.EventArgs e)
 		{
-			Process pro = Process.Start(MainForm.curdir + "\\log");
+			Process.Start(MainForm.curdir + "\\log");
 		}
 
 		/// <summary>
@@ -6822,8 +6822,7 @@ namespace WinUpdateManager
 		{
 			using (var service = new ManagementObject(string.Format("Win32_Service.Name=\"{0}\"", "wuauserv")))
 			{
-			    object[] paramList = {"Disabled"};
-			    service.InvokeMethod("ChangeStartMode", paramList);
+			    service.InvokeMethod("ChangeStartMode", new object[] { "Disabled" });
 			}
 			checkStartup();
 			checkStatus();
@@ -6837,8 +6836,7 @@ namespace WinUpdateManager
 		{
 			using (var service = new ManagementObject(string.Format("Win32_Service.Name=\"{0}\"", "wuauserv")))
 			{
-			    object[] paramList = {"Manual"};
-			    service.InvokeMethod("ChangeStartMode", paramList);
+			    service.InvokeMethod("ChangeStartMode", new object[] { "Manual" });
 			}
 			checkStartup();
 			checkStatus();

@@ -148,7 +148,7 @@ namespace WinUpdateManager
 					// The native list starts with two 4-byte fields (count and index), so the
 					// array begins at offset 8. Element i lies at 8 + size * i. The size comes
 					// from the managed layout, so it must match the native struct.
-					IntPtr p = new IntPtr(ppInterfaceList.ToInt64() + (long)(8 + Marshal.SizeOf(typeof(WLAN_INTERFACE_INFO)) * i));
+					IntPtr p = new IntPtr(ppInterfaceList.ToInt64() + 8 + Marshal.SizeOf(typeof(WLAN_INTERFACE_INFO)) * i);
 					InterfaceInfo[i] = Marshal.PtrToStructure<WLAN_INTERFACE_INFO>(p);
 				}
 			}
@@ -537,7 +537,7 @@ namespace WinUpdateManager
 				// Posts a close command instead of sending it, so this call does not block on the
 				// helper. The 500 ms sleep gives the helper time to react before this process
 				// continues or exits.
-				PostMessage(w2, WM_SYSCOMMAND, (IntPtr)SC_CLOSE, (IntPtr)0);
+				PostMessage(w2, WM_SYSCOMMAND, (IntPtr)SC_CLOSE, IntPtr.Zero);
 				System.Threading.Thread.Sleep(500);
 			}
 		}
@@ -1499,8 +1499,7 @@ namespace WinUpdateManager
 			ServiceController w = new ServiceController("wuauserv", ".");
 			if (w.Status != ServiceControllerStatus.Running)
 			{
-				int n = checkStatus2();
-				if ( n == 1 )
+				if ( checkStatus2() == 1 )
 				{
 					using (ManagementObject service = new ManagementObject(string.Format("Win32_Service.Name=\"{0}\"", "wuauserv")))
 					{
@@ -1648,7 +1647,7 @@ namespace WinUpdateManager
 				// ToArray forces the lazy iterator to run to the end. The SSID match sets
 				// bSSIDCheck as a side effect of that enumeration, and the returned array itself
 				// is not used. Without a full enumeration the flag would stay false.
-				var ssids = GetConnectedNetworkSsids().ToArray();
+				GetConnectedNetworkSsids().ToArray();
 			}
             
 			// The services are stopped when the current weekday/hour cell is 0, when the connected

@@ -6639,22 +6639,6 @@ namespace WinUpdateManager
 			{
 				MainForm.c.chk[6][23] = 1;
 			}
-			if( chk623.Checked == false )
-			{
-				MainForm.c.chk[6][23] = 0;
-			}
-			else
-			{
-				MainForm.c.chk[6][23] = 1;
-			}
-			if( chk623.Checked == false )
-			{
-				MainForm.c.chk[6][23] = 0;
-			}
-			else
-			{
-				MainForm.c.chk[6][23] = 1;
-			}
 
 			// Saving must come after every field has been copied, or the stored settings would
 			// miss the latest edits.
